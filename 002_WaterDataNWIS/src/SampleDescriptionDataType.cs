@@ -8,7 +8,7 @@ namespace WaterData.NWIS {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://qwwebservices.usgs.gov/schemas/WQX-Outbound/2_0/")]
     public partial class SampleDescriptionDataType {
         
-        private ReferenceMethodDataType sampleCollectionMethodField;
+        private ResultAnalyticalMethodDataType sampleCollectionMethodField;
         
         private string sampleCollectionEquipmentNameField;
         
@@ -16,7 +16,7 @@ namespace WaterData.NWIS {
         
         private SamplePreparationDataType samplePreparationField;
         
-        public ReferenceMethodDataType SampleCollectionMethod {
+        public ResultAnalyticalMethodDataType SampleCollectionMethod {
             get {
                 return this.sampleCollectionMethodField;
             }

@@ -8,7 +8,7 @@ namespace WaterData.NWIS {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://qwwebservices.usgs.gov/schemas/WQX-Outbound/2_0/")]
     public partial class SamplePreparationDataType {
         
-        private ReferenceMethodDataType samplePreparationMethodField;
+        private ResultAnalyticalMethodDataType samplePreparationMethodField;
         
         private string sampleContainerTypeNameField;
         
@@ -20,7 +20,7 @@ namespace WaterData.NWIS {
         
         private string sampleTransportStorageDescriptionField;
         
-        public ReferenceMethodDataType SamplePreparationMethod {
+        public ResultAnalyticalMethodDataType SamplePreparationMethod {
             get {
                 return this.samplePreparationMethodField;
             }
