@@ -266,7 +266,7 @@ namespace MLRPrediction
                 if (_obsState == DependendVariableTransforms.NONE) transformVal = value;
                 else if (_obsState == DependendVariableTransforms.LOGTEN) transformVal = Math.Pow(10, value);
                 else if (_obsState == DependendVariableTransforms.LOGNATURAL) transformVal = Math.Pow(Math.E, value);
-                else if (_obsState == DependendVariableTransforms.POWER) transformVal = Math.Pow(value, 1 / _exponent);
+                else if (_obsState == DependendVariableTransforms.POWER) transformVal = Math.Pow(value, 1 / _importedExp);
             }
 
             /// For Y as LOGTEN
@@ -283,7 +283,7 @@ namespace MLRPrediction
                 }
                 else if (_obsState == DependendVariableTransforms.POWER)
                 {
-                    transformVal = Math.Pow(value, 1 / _exponent);
+                    transformVal = Math.Pow(value, 1 / _importedExp);
                     transformVal = Math.Log10(transformVal);
                 }
             }
@@ -300,7 +300,7 @@ namespace MLRPrediction
                 else if (_obsState == DependendVariableTransforms.LOGNATURAL) transformVal = value;
                 else if (_obsState == DependendVariableTransforms.POWER)
                 {
-                    transformVal = Math.Pow(value, 1 / _exponent);
+                    transformVal = Math.Pow(value, 1 / _importedExp);
                     transformVal = Math.Log(transformVal);
                 }
             }
