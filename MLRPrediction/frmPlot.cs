@@ -84,32 +84,29 @@ namespace MLRPrediction
         {
             // Stays false unless at least one row survives the removals, so an empty result stops
             // the constructor.
-            bool tote = false;
+            bool rowsRemain = false;
 
-            DataRow[] dr = new DataRow[0];
+            DataRow[] dr;
             List<DataRow> ls = new List<DataRow>();
-            DataRow d_r;
             
             //Case 1: observation datatable has no more rows than modeling datatable
             if (!(_dtObs.Rows.Count > _dtIVMEs.Rows.Count))
             {
                 //Find the _dtIVMEs rows that do NOT ccorrespond to any rows in _dtObs
                 //They selected "User ID'd" and there is a missing value in one of the IVME columns
-                foreach (DataRow datrow in _dtIVMEs.Rows)
+                foreach (DataRow row in _dtIVMEs.Rows)
                 {
-                    d_r = datrow;
                     // Single quotes in an ID are doubled so the value stays inside the quoted
                     // literal of the Select filter.
-                    dr = _dtObs.Select("ID = '" + d_r[0].ToString().Replace("'", "''") + "'");
+                    dr = _dtObs.Select("ID = '" + row[0].ToString().Replace("'", "''") + "'");
                     // Rows with no match and rows with more than one match are both treated as
                     // unmatched and removed.
-                    if (dr.Length != 1) ls.Add(d_r);
+                    if (dr.Length != 1) ls.Add(row);
                 }
                 //Remove the missing data rows from the modeling datatable
                 foreach (DataRow row in ls)
                 {
-                    DataRow drw = row;
-                    _dtIVMEs.Rows.Remove(drw);
+                    _dtIVMEs.Rows.Remove(row);
                 }
                 // Committing the removals makes later row counts and index lookups see only the
                 // remaining rows.
@@ -120,17 +117,15 @@ namespace MLRPrediction
                 ls = new List<DataRow>();
                 // ls was replaced with a new list above so rows already removed from _dtIVMEs are
                 // not removed a second time here.
-                foreach (DataRow datrow in _dtStats.Rows)
+                foreach (DataRow row in _dtStats.Rows)
                 {
-                    d_r = datrow;
-                    dr = _dtObs.Select("ID = '" + d_r[0].ToString().Replace("'", "''") + "'");
-                    if (dr.Length != 1) ls.Add(d_r);
+                    dr = _dtObs.Select("ID = '" + row[0].ToString().Replace("'", "''") + "'");
+                    if (dr.Length != 1) ls.Add(row);
                 }
                 //Remove the missing data rows from the stats datatable also
                 foreach (DataRow row in ls)
                 {
-                    DataRow drw = row;
-                    _dtStats.Rows.Remove(drw);
+                    _dtStats.Rows.Remove(row);
                 }
                 _dtStats.AcceptChanges();
 
@@ -138,7 +133,7 @@ namespace MLRPrediction
                 // _dtIVMEs is the modeling table
                 if (_dtIVMEs.Rows.Count >= 1)
                 {
-                    tote = true;
+                    rowsRemain = true;
                 }
             }
 
@@ -147,22 +142,20 @@ namespace MLRPrediction
             else if (_dtObs.Rows.Count > _dtIVMEs.Rows.Count)
             {
                 // Only _dtObs is trimmed in this case; _dtStats and _dtIVMEs are left as they are.
-                foreach (DataRow datrow in _dtObs.Rows)
+                foreach (DataRow row in _dtObs.Rows)
                 {
-                    d_r = datrow;
-                    dr = _dtIVMEs.Select("ID = '" + d_r[0].ToString().Replace("'", "''") + "'");
-                    if (dr.Length != 1) ls.Add(d_r);
+                    dr = _dtIVMEs.Select("ID = '" + row[0].ToString().Replace("'", "''") + "'");
+                    if (dr.Length != 1) ls.Add(row);
                 }
                 foreach (DataRow row in ls)
                 {
-                    DataRow drw = row;
-                    _dtObs.Rows.Remove(drw);
+                    _dtObs.Rows.Remove(row);
                 }
                 _dtObs.AcceptChanges();
-                if (_dtObs.Rows.Count >= 1) tote = true;
+                if (_dtObs.Rows.Count >= 1) rowsRemain = true;
             }
 
-            return tote;
+            return rowsRemain;
         }
 
         /// <summary>
@@ -174,37 +167,31 @@ namespace MLRPrediction
         {
             DataTable dtNew = new DataTable();
             
-            KeyValuePair<string, double> kv;
             string xval;
-            ExpressionEvaluator ev;
             foreach (KeyValuePair<string, double> model in _projMgr.Model)
             {
-                kv = model;
                 //Skip intercept
-                if (kv.Key == "(Intercept)") continue;
+                if (model.Key == "(Intercept)") continue;
                 
                 // Square brackets become parentheses, and the same string is used as the column
                 // name and as the evaluated expression, so the two always match.
-                xval = kv.Key.Replace('[', '(');
+                xval = model.Key.Replace('[', '(');
                 xval = xval.Replace(']', ')');
-                ev = new ExpressionEvaluator();
                 dtNew.Columns.Add(xval, typeof(double));
             }
 
-            int i;
             //Loop through rows of input stats rows for getting Ivme values
-            for (i = 0; i < _dtStats.Rows.Count; i++)
+            for (int i = 0; i < _dtStats.Rows.Count; i++)
             {
                 DataRow dr = dtNew.NewRow();
                 foreach (KeyValuePair<string, double> model in _projMgr.Model)
                 {
-                    kv = model;
                     //Skip intercept
-                    if (kv.Key == "(Intercept)") continue;
+                    if (model.Key == "(Intercept)") continue;
 
-                    xval = kv.Key.Replace('[', '(');
+                    xval = model.Key.Replace('[', '(');
                     xval = xval.Replace(']', ')');
-                    ev = new ExpressionEvaluator();
+                    ExpressionEvaluator ev = new ExpressionEvaluator();
                     // Each predictor value is evaluated from the modeling row, not from the stats
                     // row.
                     dr[xval] = ev.Evaluate(xval, _dtIVMEs.Rows[i]);
@@ -228,11 +215,10 @@ namespace MLRPrediction
             if (rowsCount < 1) return null;
 
             List<double[]> values = new List<double[]>();
-            double[] value = null;
 
             for (int i = 0; i < rowsCount; i++)
             {
-                value = new double[2];
+                double[] value = new double[2];
                 try
                 {
                     // Row i of _dtPreds is read by the same index, so prediction rows must follow
@@ -341,13 +327,13 @@ namespace MLRPrediction
 
         private void frmMLRPredObs_Load(object sender, EventArgs e)
         {
-            VBProjectManager _projMgr = VBProjectManager.GetProjectManager();
+            _projMgr = VBProjectManager.GetProjectManager();
         }
 
         private void frmMLRPredObs_HelpRequested(object sender, HelpEventArgs hlpevent)
         {
-            string pathstr = Application.StartupPath.ToString();
-            VBTools.VBCSHelp hlp = new VBCSHelp(pathstr, sender);
+            string pathstr = Application.StartupPath;
+            VBCSHelp hlp = new VBCSHelp(pathstr, sender);
             // Status false means the help viewer could not be opened, so the user is pointed to
             // the installed documentation folder instead.
             if (!hlp.Status)
